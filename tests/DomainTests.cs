@@ -21,9 +21,11 @@ namespace Brimerel.MIP.Reader.Fluoroskan.Domain.Tests
         }
 
         [Fact]
-        public void ProtocolRulesGiveTheFluoroskanFilterRanges()
+        public void ProtocolRulesCarryTheFluoroskanKnowledgeAndFilterRanges()
         {
-            var capability = new ProtocolRules(new Session { Instrument = new Instrument() }).InstrumentCapability;
+            var rules = new ProtocolRules(new Session { Instrument = new Instrument() });
+            Assert.IsType<ProtocolCapabilityKnowledge>(rules.CapabilityKnowledge);
+            var capability = rules.InstrumentCapability;
             var emission = capability.GetFilterWavelengthRange(FilterContainerType.FilterEmission);
             var excitation = capability.GetFilterWavelengthRange(FilterContainerType.FilterExcitation);
             Assert.Equal((360, 800, 320, 700), (emission.Minimum, emission.Maximum, excitation.Minimum, excitation.Maximum));
